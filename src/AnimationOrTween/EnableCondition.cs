@@ -1,0 +1,11 @@
+namespace AnimationOrTween
+{
+	/// <summary>
+	/// DoNothing is zero, so it is the value of an unset field.
+	/// </summary>
+	public enum EnableCondition
+	{
+		DoNothing,
+		EnableThenPlay,
+	}
+}

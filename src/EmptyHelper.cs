@@ -1,0 +1,5 @@
+/// <summary>
+/// Declares no members and holds no state.
+/// </summary>
+internal class EmptyHelper {
+}
