@@ -30,7 +30,7 @@ namespace UnityEngine {
 
 		public GameObject(string name){
 			this.name=name;
-			transform=new Transform{gameObject=this, name=name};
+			transform=new Transform{gameObject=this};
 		}
 
 		public void SetActive(bool value){
@@ -38,7 +38,7 @@ namespace UnityEngine {
 		}
 
 		public T AddComponent<T>() where T : Component, new() {
-			return new T{gameObject=this, name=name};
+			return new T{gameObject=this};
 		}
 	}
 
@@ -55,15 +55,9 @@ namespace UnityEngine {
 		}
 	}
 
+	// Nothing reads a Vector3's parts.
 	public struct Vector3 {
-		public float x;
-		public float y;
-		public float z;
-
 		public Vector3(float x, float y, float z){
-			this.x=x;
-			this.y=y;
-			this.z=z;
 		}
 	}
 
