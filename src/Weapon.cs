@@ -12,14 +12,14 @@ public class Weapon : MonoBehaviour {
 	public GameObject greenEffect;
 	public GameObject redEffect;
 
-	Main gs;
+	Main main;
 	public UI2DSprite laserSprite;
 
 	/// <summary>
 	/// Main.Instance is read once here and cached.
 	/// </summary>
 	void Awake(){
-		gs=Main.Instance;
+		main=Main.Instance;
 	}
 
 	// Use this for initialization
