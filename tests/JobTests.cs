@@ -1,4 +1,4 @@
-// One test a job of ../shared/jobs.md, each building the scene through the start and pressing its buttons.
+// One test for each job of the game, each building the scene through the start and pressing its buttons.
 using System.IO;
 using UnityEngine;
 using Xunit;
